@@ -820,6 +820,9 @@ namespace ECU_INTERFACE.Forms
 
 
 
+        Language_pack lp;
+        iletisim veri_iletisim;
+
         bool yakit_degistirilecek_mi = false;
         byte enjektor_offseti = 20;
         byte kesici_once_acilma_Saniye  = 3;
