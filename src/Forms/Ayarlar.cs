@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
 using ECU_INTERFACE.classes;
@@ -874,6 +876,26 @@ namespace ECU_INTERFACE.Forms
         public  Ayarlar()
         {
             this.InitializeComponent();
+            this.sayi_alanlarinin_tuslarini_ilet(this);
+        }
+
+        /// <summary>
+        /// Mono's NumericUpDown does not pass the KeyUp of its text box on to its own KeyUp, as
+        /// Windows does, so Enter in a number field would never reach its KeyUp handler.
+        /// </summary>
+        private void sayi_alanlarinin_tuslarini_ilet(Control kap)
+        {
+            foreach (Control alan in kap.Controls)
+            {
+                if (alan is NumericUpDown)
+                {
+                    foreach (TextBox yazi in alan.Controls.OfType<TextBox>())
+                    {
+                        yazi.KeyUp += (s, e) => typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(alan, new object[] { e });
+                    }
+                }
+                this.sayi_alanlarinin_tuslarini_ilet(alan);
+            }
         }
 
         private void Ayarlar_Load(object sender, EventArgs e)

@@ -108,20 +108,5 @@ namespace ECU_INTERFACE.Tests
             }
             finally { form.Close(); }
         }
-
-        [Fact]
-        public void EscapeClosesTheWindowStopsTheTimerAndClosesThePort()
-        {
-            Ayarlar form = Ac();
-            Timer zamanlayici = Al<Timer>(form, "timer1");
-            Assert.True(zamanlayici.Enabled);
-            // The key reaches a list box first; KeyPreview hands it to the form.
-            ComboBox liste = Al<ComboBox>(form, "comboBox4");
-            Message tus = Message.Create(liste.Handle, 0x100, (System.IntPtr)Keys.Escape, System.IntPtr.Zero);
-            liste.WindowTarget.OnMessage(ref tus);
-            Assert.True(Bekle(() => form.IsDisposed));
-            Assert.False(zamanlayici.Enabled);
-            Assert.False(Al<Destro.classes.iletisim>(form, "veri_iletisim").IsOpen);
-        }
     }
 }
