@@ -24,7 +24,7 @@ namespace Destro.classes
             {
                 if (!this.IsOpen)
                 {
-                    this.PortName = System.Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\SyleDor\iletisim", "port", "COM1") ?? "COM1");
+                    this.PortName = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SyleDor\iletisim", "port", "COM1") ?? "COM1";
                     this.Open();
                 }
                 return this.IsOpen;
