@@ -30,6 +30,7 @@ namespace ECU_INTERFACE.Forms
             veri_iletisim.port_kapat();
 
             form.ShowDialog();
+            form.Dispose();
             this.Visible = true;
             timer1.Enabled = true;
         }
@@ -257,11 +258,11 @@ namespace ECU_INTERFACE.Forms
             try { 
             timer1.Enabled = false;
            
-            this.Dispose();
-            this.Close();
             veri_iletisim.port_kapat();
             veri_iletisim.Close();
             veri_iletisim.Dispose();
+            this.Dispose();
+            this.Close();
             }
             catch { }
             
@@ -487,6 +488,7 @@ namespace ECU_INTERFACE.Forms
             this.Visible = false;
             Melvezo.Forms.yeni.sicaklik_dengelemesi form = new Melvezo.Forms.yeni.sicaklik_dengelemesi();
             form.ShowDialog();
+            form.Dispose();
             this.Visible = true;
             timer1.Enabled = true;
         }

@@ -426,6 +426,7 @@ namespace ECU_INTERFACE.Forms
                     // Sends 36 bytes, one per pass. Positions 0 to 34 hold the settings; position
                     // 35 is never assigned, so it goes out as 0. Each byte must come back
                     // unchanged before the next one is sent.
+                    int yanlis_yanki = 0;
                     for (int i = 1; i < 37; i++)
                     {
                         veri_iletisim.veri_Gonder(gonderilecek_degerler[i - 1]);
@@ -439,9 +440,12 @@ namespace ECU_INTERFACE.Forms
                         }
                         else
                         {
-                            // A wrong echo resends the same byte on the next pass. There is no
-                            // retry count, so the loop ends only when every echo matches or a read
-                            // throws.
+                            // A wrong echo resends the same byte on the next pass. The tenth
+                            // wrong echo of a send fails it, as a read that throws does.
+                            if (++yanlis_yanki == 10)
+                            {
+                                throw new Exception("ECU yanlış yankı verdi");
+                            }
                             i--;
                         }
                     }
@@ -500,12 +504,14 @@ namespace ECU_INTERFACE.Forms
                 byte alinan_veri = 0;
                 int cnt = 0;
 
-                // Scans at most 500 bytes for the header 197, 0, 99. A partial match consumes the
-                // bytes it read, so a 197 arriving right after another 197 is not taken as a new
-                // start.
+                // Scans at most 500 bytes for the header 197, 0, 99. A 197 read where 0 or 99 was
+                // expected is kept as a new start.
                 for (cnt = 0; cnt < 500; cnt++)
                 {
-                    veri_iletisim.veri_Al(ref alinan_veri);
+                    if (alinan_veri != 197)
+                    {
+                        veri_iletisim.veri_Al(ref alinan_veri);
+                    }
                     if (alinan_veri == 197)
                     {
                         veri_iletisim.veri_Al(ref alinan_veri);

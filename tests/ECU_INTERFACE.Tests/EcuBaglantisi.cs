@@ -16,6 +16,9 @@ namespace ECU_INTERFACE.Tests
         public readonly Ecu Ecu = new Ecu();
         bool durdu;
 
+        /// <summary>The ECU's end of the pair, for a test that answers in the stand-in's place.</summary>
+        public string EcuUcu => this.dizin + "/ecu";
+
         public EcuBaglantisi(Action<Ecu> hazirla = null)
         {
             Directory.CreateDirectory(this.dizin);
@@ -24,7 +27,7 @@ namespace ECU_INTERFACE.Tests
             while (!File.Exists(this.dizin + "/program")) Thread.Sleep(10);
             this.Ecu.Gunluk = TextWriter.Null;
             hazirla?.Invoke(this.Ecu);
-            this.Ecu.Baslat(this.dizin + "/ecu", this.dizin + "/program");
+            this.Ecu.Baslat(this.EcuUcu, this.dizin + "/program");
         }
 
         /// <summary>The ECU goes silent; the pty pair stays.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using ECU_INTERFACE.Forms;
@@ -152,6 +153,35 @@ namespace ECU_INTERFACE.Tests
                         Assert.Equal(0, ayarlar[11]);
                     }
                     finally { Registry.SetValue(IletisimAnahtari, "iletisim_izni", "True"); }
+
+                    // An ECU that echoes the first byte wrong each time it comes: the window gives
+                    // up on it and moves on to another command.
+                    baglanti.Durdur();
+                    int yanki = 0;
+                    System.Threading.Thread bozuk_ecu = new System.Threading.Thread(() =>
+                    {
+                        using (SerialPort ucu = new SerialPort(baglanti.EcuUcu, 19200) { ReadTimeout = 1000 })
+                        {
+                            ucu.Open();
+                            try
+                            {
+                                while (!(ucu.ReadByte() == 38 && ucu.ReadByte() == 41)) { }
+                                ucu.Write(new byte[] { 197, 0, 99 }, 0, 3);
+                                int ilk = ucu.ReadByte();
+                                do
+                                {
+                                    ucu.Write(new[] { (byte)(ilk + 1) }, 0, 1);
+                                    yanki++;
+                                } while (yanki < 1000 && ucu.ReadByte() == ilk);
+                            }
+                            catch (TimeoutException) { }
+                        }
+                    });
+                    bozuk_ecu.Start();
+                    Al<ComboBox>(form, "comboBox2").SelectedIndex = 0;
+                    Assert.True(Bekle(() => !bozuk_ecu.IsAlive, 20000));
+                    Assert.InRange(yanki, 2, 999);
+                    Assert.Equal("H", Bayrak());
                 }
                 finally { form.Close(); }
             }
