@@ -166,7 +166,7 @@ namespace ECU_INTERFACE.Tests
                             try
                             {
                                 while (!(ucu.ReadByte() == 38 && ucu.ReadByte() == 41)) { }
-                                ucu.Write(new byte[] { 197, 0, 99 }, 0, 3);
+                                ucu.Write(EcuStandin.Ecu.Baslik, 0, 3);
                                 int ilk = ucu.ReadByte();
                                 do
                                 {
