@@ -212,7 +212,7 @@ namespace ECU_INTERFACE.Forms
             {
                 // Taken before any control is set, so the offset shown at the end is the value
                 // held on entry.
-                byte russia_darbesan = enjektor_offseti;
+                byte giristeki_enjektor_offseti = enjektor_offseti;
 
                 // Inverse of the percent step: 90 becomes index 90 / 10 - 1 = 8. A value below 10
                 // gives -1, which clears the selection instead of failing.
@@ -255,7 +255,7 @@ namespace ECU_INTERFACE.Forms
                 this.numericUpDown13.Value = (decimal)rolanti_manifold_basinci / 100;
                 this.checkBox7.Checked = System.Convert.ToBoolean(basinc_dengelemesi_yapilsin);
 
-                this.numericUpDown15.Value = (decimal)russia_darbesan / 10;
+                this.numericUpDown15.Value = (decimal)giristeki_enjektor_offseti / 10;
                 return true;
             }
             catch
@@ -533,10 +533,10 @@ namespace ECU_INTERFACE.Forms
             }
         }
         /// <summary>
-        /// Live values packet, after the header: system-active, temperature, devir, sensor500 low
-        /// byte, sensor600 low byte, their ninth bits, throttle, 8 upper-bank bytes, 8 lower-bank
-        /// bytes, the two bytes holding those banks' ninth bits, pulse width low and high, then the
-        /// terminator 'A'. The reads must follow this order exactly.
+        /// Live values packet, after the header: system-active, temperature, active fuel,
+        /// sensor500 low byte, sensor600 low byte, their ninth bits, throttle, 8 upper-bank bytes,
+        /// 8 lower-bank bytes, the two bytes holding those banks' ninth bits, pulse width low and
+        /// high, then the terminator 'A'. The reads must follow this order exactly.
         /// </summary>
         private bool parametreleri_al()
         {
@@ -546,17 +546,17 @@ namespace ECU_INTERFACE.Forms
             int sensor500=0;
             int sensor600=0;
             int throtlle=0;
-            int devir=0;
+            int aktif_yakit=0;
 
             int vol=0;
             int pul=0;
-            byte rty = 0; 
+            byte sensor_dokuzuncu_bitleri = 0; 
 
 
             int[] ecu_ust_byte_bit = new int[10];
             int[] ecu_alt_byte_bit = new int[10];
-            byte tt=0;
-            byte yy = 0;
+            byte ust_bank_dokuzuncu_bitleri=0;
+            byte alt_bank_dokuzuncu_bitleri = 0;
 
             try
             {
@@ -576,7 +576,7 @@ namespace ECU_INTERFACE.Forms
                     ecu_sicaklik_sensoru_degeri = gelen_veri;
                  
                     veri_iletisim.veri_Al(ref gelen_veri);
-                    devir = gelen_veri;
+                    aktif_yakit = gelen_veri;
 
                     veri_iletisim.veri_Al(ref gelen_veri);
                     sensor500 = gelen_veri;
@@ -585,16 +585,15 @@ namespace ECU_INTERFACE.Forms
                     sensor600 = gelen_veri;
              
       
-                    veri_iletisim.veri_Al(ref gelen_veri);
-                    rty = gelen_veri;
+                    veri_iletisim.veri_Al(ref sensor_dokuzuncu_bitleri);
 
                     // Bit 0 of this byte is the ninth bit of sensor500 and bit 1 that of
                     // sensor600. Example: a low byte of 44 with bit 1 set gives sensor600 = 300.
-                    if (IsBitSet(rty, 0) == true)
+                    if (IsBitSet(sensor_dokuzuncu_bitleri, 0) == true)
                     {
                         sensor500+=256;
                     }
-                    if (IsBitSet(rty, 1) == true)
+                    if (IsBitSet(sensor_dokuzuncu_bitleri, 1) == true)
                     {
                         sensor600 += 256;
                     }
@@ -617,19 +616,19 @@ namespace ECU_INTERFACE.Forms
                         ecu_alt_byte_bit[i] = gelen_veri;
                     }
 
-                    veri_iletisim.veri_Al(ref tt);
-                    veri_iletisim.veri_Al(ref yy);
+                    veri_iletisim.veri_Al(ref ust_bank_dokuzuncu_bitleri);
+                    veri_iletisim.veri_Al(ref alt_bank_dokuzuncu_bitleri);
 
-                    // Bit i of tt completes upper-bank entry i, and bit i of yy completes
-                    // lower-bank entry i, giving 0..511 each. Only entry 0 of each bank is
-                    // displayed.
+                    // Bit i of ust_bank_dokuzuncu_bitleri completes upper-bank entry i, and bit i of
+                    // alt_bank_dokuzuncu_bitleri completes lower-bank entry i, giving 0..511 each.
+                    // Only entry 0 of each bank is displayed.
                     for (int i = 0; i < 8; i++)
                     {
-                        if (IsBitSet(tt, i))
+                        if (IsBitSet(ust_bank_dokuzuncu_bitleri, i))
                         {
                             ecu_ust_byte_bit[i] += 256;
                         }
-                        if (IsBitSet(yy, i))
+                        if (IsBitSet(alt_bank_dokuzuncu_bitleri, i))
                         {
                             ecu_alt_byte_bit[i] += 256;
                         }
@@ -648,9 +647,9 @@ namespace ECU_INTERFACE.Forms
                     // the port is closed and false is returned.
                     if (gelen_veri == 'A')
                     {
-                        // The byte named devir is used as the active-fuel indicator: 1 shows the
-                        // throttle gauge and 0 shows the picture.
-                        arac_suan_hangi_yakkitta = devir;
+                        // Active fuel: 1 (gas) shows the throttle gauge and 0 (petrol) shows the
+                        // picture.
+                        arac_suan_hangi_yakkitta = aktif_yakit;
 
                         // One implied decimal: 123 shows as "12,3".
                         this.label1013.Text = ((pul/10).ToString() + "," + (pul %10));
@@ -663,7 +662,7 @@ namespace ECU_INTERFACE.Forms
 
                         
 
-                        if (devir == 1)
+                        if (aktif_yakit == 1)
                         {
                             this.pictureBox26.Visible = false;
                             this.aGauge7.Visible = true;
@@ -672,7 +671,7 @@ namespace ECU_INTERFACE.Forms
                             this.aGauge7.Value = throtlle;
                         }
 
-                        if (devir == 0 && this.sistem_devredemi==0)
+                        if (aktif_yakit == 0 && this.sistem_devredemi==0)
                         {
                             this.pictureBox26.Visible = true;
                             this.aGauge7.Visible = false;
@@ -682,7 +681,7 @@ namespace ECU_INTERFACE.Forms
                         // While the system is active on fuel 0, the picture toggles. It is hidden
                         // when soft_timer_2 is 1, and shown again with the counter reset once it
                         // reaches 2. At 0 nothing changes.
-                        if (devir == 0 && this.sistem_devredemi == 1)
+                        if (aktif_yakit == 0 && this.sistem_devredemi == 1)
                         {
                            if(this.soft_timer_2>=2)
                            {
