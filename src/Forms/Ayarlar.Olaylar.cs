@@ -523,15 +523,12 @@ namespace ECU_INTERFACE.Forms
         /// </summary>
         private void comboBox7_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int status = comboBox5.SelectedIndex + 21;
-            int acilma = comboBox7.SelectedIndex + 1;
-            int utanmazlık = 0;
-            if (status <= acilma)
+            int max_deger = comboBox5.SelectedIndex + 21;
+            int min_deger = comboBox7.SelectedIndex + 1;
+            if (max_deger <= min_deger)
             {
                 // kapanis > Acılıs
-                utanmazlık = status - status;
-                utanmazlık++;
-                comboBox7.SelectedIndex = comboBox7.SelectedIndex - utanmazlık;
+                comboBox7.SelectedIndex = comboBox7.SelectedIndex - 1;
             }
             degisiklik_oldu_kaydet = true;
         }
@@ -543,15 +540,12 @@ namespace ECU_INTERFACE.Forms
         /// </summary>
         private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int status = comboBox5.SelectedIndex + 21;
-            int acilma = comboBox7.SelectedIndex + 1;
-            int utanmazlık = 0;
-            if (status <= acilma)
+            int max_deger = comboBox5.SelectedIndex + 21;
+            int min_deger = comboBox7.SelectedIndex + 1;
+            if (max_deger <= min_deger)
             {
                 // kapanis > Acılıs
-                utanmazlık = status - status;
-                utanmazlık++;
-                comboBox5.SelectedIndex = comboBox5.SelectedIndex + utanmazlık;
+                comboBox5.SelectedIndex = comboBox5.SelectedIndex + 1;
             }
             degisiklik_oldu_kaydet = true;
         }
