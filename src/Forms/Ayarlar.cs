@@ -78,7 +78,6 @@ namespace ECU_INTERFACE.Forms
             this.label12.Text = lp.secilen_dile_gore_string_ver(99);
             this.label21.Text = lp.secilen_dile_gore_string_ver(100);
             this.label11.Text = lp.secilen_dile_gore_string_ver(101);
-            this.label11.Text = lp.secilen_dile_gore_string_ver(101);
             this.label16.Text = lp.secilen_dile_gore_string_ver(102);
             this.label18.Text = lp.secilen_dile_gore_string_ver(104);
             this.label7.Text = lp.secilen_dile_gore_string_ver(105);
@@ -217,8 +216,8 @@ namespace ECU_INTERFACE.Forms
                 // Inverse of the percent step: 90 becomes index 90 / 10 - 1 = 8. A value below 10
                 // gives -1, which clears the selection instead of failing.
                 this.comboBox6.SelectedIndex = (anahtar_isik_gucu / 10) - 1;
-                this.numericUpDown1.Value = (decimal)Gaza_gecme_sicakligi;
-                this.numericUpDown3.Value = (decimal)Gaza_gecme_gecikmesi;
+                this.numericUpDown1.Value = Gaza_gecme_sicakligi;
+                this.numericUpDown3.Value = Gaza_gecme_gecikmesi;
                 this.comboBox19.SelectedIndex = gaza_Gecme_Deviri;
                 this.numericUpDown5.Value = (decimal)Silindirler_arasi_beklem_suresi / 10;
                 this.checkBox1.Checked = System.Convert.ToBoolean(gaza_gecislerde_buzzer_aktif);
@@ -234,11 +233,11 @@ namespace ECU_INTERFACE.Forms
                 this.comboBox30.SelectedIndex = kritik_sicaklik;
                 this.checkBox2.Checked = System.Convert.ToBoolean(kritik_sicaklik_benzine_donsun_mu);
                 this.checkBox3.Checked = System.Convert.ToBoolean(direkt_Gazda_Calisabilsin);
-                this.comboBox1.SelectedIndex = (map_sensoru_Tipi);
+                this.comboBox1.SelectedIndex = map_sensoru_Tipi;
                 this.comboBox11.SelectedIndex = enjeksiyon_filtresi;
                 this.comboBox10.SelectedIndex = enjektor_tipi;
                 this.numericUpDown10.Value = (decimal)minumum_enjeksiyon_suresi / 10;
-                this.numericUpDown11.Value = (decimal)maksimum_enjeksiyon_suresi;
+                this.numericUpDown11.Value = maksimum_enjeksiyon_suresi;
                 this.comboBox8.SelectedIndex = devir_boleni - 1;
                 this.checkBox6.Checked = System.Convert.ToBoolean(gaz_benzin_gecisi_yapilsin);
                 this.comboBox7.SelectedIndex = min_devir - 1;
@@ -697,7 +696,6 @@ namespace ECU_INTERFACE.Forms
                             {
                                 this.pictureBox26.Visible = false;
                                 this.aGauge7.Visible = false;
-                                this.aGauge7.Visible = false;
                                 this.labelaa.Visible = false;
                                 this.labelbb.Visible = false;
                             }
@@ -788,12 +786,12 @@ namespace ECU_INTERFACE.Forms
             // would print without its decimal part.
             for (int i =1; i < 10; i++)
             {
-                this.comboBox11.Items.Add((float)(((float)i)/10) + " ms");
+                this.comboBox11.Items.Add((float)i / 10 + " ms");
             }
             this.comboBox11.Items.Add("1,0 ms");
             for (int i = 11; i < 20; i++)
             {
-                this.comboBox11.Items.Add((float)(((float)i / 10)) + " ms");
+                this.comboBox11.Items.Add((float)i / 10 + " ms");
             }
             this.comboBox11.Items.Add("2,0 ms");
             this.comboBox11.SelectedIndex = 0;
@@ -913,7 +911,7 @@ namespace ECU_INTERFACE.Forms
             ekrandaki_yazıları_secilen_dile_gore_yaz();
             sayfa_kurulumu();
             System.Threading.Thread.Sleep(10);
-            veri_iletisim = new Destro.classes.iletisim();
+            veri_iletisim = new iletisim();
             System.Threading.Thread.Sleep(10);
             // Up to three read attempts with 50 ms pauses between them. If all fail, the controls
             // keep the defaults from sayfa_kurulumu.
